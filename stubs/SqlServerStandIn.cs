@@ -71,7 +71,7 @@ namespace VelnoTra.Stubs
     public class StandInCommand : DbCommand
     {
         private static readonly Regex Identity = new Regex(
-            @"\s+SELECT CONVERT\(\w+,\s*SCOPE_IDENTITY\(\)\) AS \[value\]");
+            @"\s+SELECT CONVERT\(\w+,SCOPE_IDENTITY\(\)\) AS \[value\]");
         private static readonly Regex Top = new Regex(
             @"^SELECT TOP \(([^)]+)\) (.*)$", RegexOptions.Singleline);
 
@@ -84,7 +84,7 @@ namespace VelnoTra.Stubs
             get { return inner.CommandText; }
             set
             {
-                string text = (value ?? "").Replace("[dbo].", "");
+                string text = value.Replace("[dbo].", "");
                 text = Identity.Replace(text, "; SELECT last_insert_rowid() AS [value]");
                 inner.CommandText = Top.Replace(text, "SELECT $2 LIMIT $1");
             }
