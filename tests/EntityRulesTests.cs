@@ -5,7 +5,7 @@ using Xunit;
 
 namespace VelnoTra.Tests
 {
-    // Job 6: the entity rules, in memory, with no database.
+    // The entity rules, in memory, with no database.
     public class EntityRulesTests
     {
         [Fact]

@@ -9,12 +9,12 @@ using Xunit;
 
 namespace VelnoTra.Tests
 {
-    // Jobs 1 to 5, through TorrolinDataContext over the SQL Server stand-in on a new database.
-    public class DataJobsTests : IDisposable
+    // Saving and reading back through TorrolinDataContext over the SQL Server stand-in, on a new database.
+    public class DatabaseTests : IDisposable
     {
         private readonly StandInConnection connection = new StandInConnection("Data Source=:memory:");
 
-        public DataJobsTests()
+        public DatabaseTests()
         {
             connection.Open();
             using (var command = connection.CreateCommand())
